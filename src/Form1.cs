@@ -820,7 +820,7 @@ namespace matrixinverse
                                 // this way is never obtuse.
                                 a = Math.Asin(r * alen);
                             }
-                            if (clen == 0d)
+                            if (alen == 0d)
                             {
                                 alen = DeviansideLen * Math.Sin(a);
                             }
@@ -874,22 +874,26 @@ namespace matrixinverse
                             continue;
                         }
                      //side from Cos Rule
-                        if (a != 0d)
+                        if (a != 0d & alen == 0d)
                         {
                             alen = Math.Sqrt(blen * blen + clen * clen - 2d * blen * clen * Math.Cos(a));
                         }
-                        else if (b != 0d)
+                        else if (b != 0d & blen == 0d)
                         {
                             blen = Math.Sqrt(alen * alen + clen * clen - 2d * alen * clen * Math.Cos(b));
                         }
-                        else
+                        else if (c != 0d & clen == 0d)
                         {
                             clen = Math.Sqrt(blen * blen + alen * alen - 2d * blen * alen * Math.Cos(c));
                         }
-                        continue;
+                        else
+                        {
+                            continue;
+                        }
                     }
                 }
-                // These branches take the angle opposite the longest side from the three sides.
+                // These branches take the angle opposite the longest side from the three sides,
+                // given or just found by the cosine rule.
                 // Math.Acos covers 0 to 180°, so an obtuse angle is found correctly. Once one
                 // angle is known, the next pass goes through the sine-rule branch. For example,
                 // sides 3, 4 and 5 give (9 + 16 − 25)/24 = 0, which is 90°.

@@ -84,11 +84,15 @@ namespace matrixinverse.Tests
         }
 
         // Angles alone take side a as 1; two sides and the angle between them go through the
-        // cosine rule; two angles and a side find the third angle from the angle sum.
+        // cosine rule, also when a missing angle is obtuse; two angles and a side find the third
+        // angle from the angle sum; an angle, its side and another side keep both sides and go
+        // through the sine rule.
         [Theory]
         [InlineData("30", "60", "", "", "", "", "30,60,90,1,1.732,2")]
         [InlineData("60", "", "", "", "2", "3", "60,40.9,79.1,2.646,2,3")]
+        [InlineData("", "", "30", "1", "5", "", "6.9,143.1,30,1,5,4.164")]
         [InlineData("30", "60", "", "", "", "2", "30,60,90,1,1.732,2")]
+        [InlineData("30", "", "", "3", "4", "", "30,41.8,108.2,3,4,5.7")]
         public void TriangleGoFillsInTheRest(string aAngle, string bAngle, string cAngle, string aSide, string bSide, string cSide, string expected)
         {
             Click(form.TrianlgeTab, form.BtnSolveTriangle, aAngle, bAngle, cAngle, aSide, bSide, cSide);
