@@ -79,7 +79,7 @@ namespace matrixinverse.Tests
         [Fact]
         public void TriangleGoFromThreeSides()
         {
-            Click(form.TrianlgeTab, form.BtnSolveTriangle, "", "", "", "3", "4", "5");
+            Click(form.TriangleTab, form.BtnSolveTriangle, "", "", "", "3", "4", "5");
             Assert.Equal(new[] { "36.9", "53.1", "90", "6" }, Read(form.AAngle, form.BAngle, form.CAngle, form.TriangleArea));
         }
 
@@ -95,7 +95,7 @@ namespace matrixinverse.Tests
         [InlineData("30", "", "", "3", "4", "", "30,41.8,108.2,3,4,5.7")]
         public void TriangleGoFillsInTheRest(string aAngle, string bAngle, string cAngle, string aSide, string bSide, string cSide, string expected)
         {
-            Click(form.TrianlgeTab, form.BtnSolveTriangle, aAngle, bAngle, cAngle, aSide, bSide, cSide);
+            Click(form.TriangleTab, form.BtnSolveTriangle, aAngle, bAngle, cAngle, aSide, bSide, cSide);
             string[] sides = Array.ConvertAll(Read(form.ASide, form.BSide, form.CSide), s => Math.Round(double.Parse(s), 3).ToString());
             Assert.Equal(expected, string.Join(",", Read(form.AAngle, form.BAngle, form.CAngle)) + "," + string.Join(",", sides));
         }
