@@ -717,14 +717,14 @@ namespace matrixinverse
             double a, b, c;
             int counter = 0;
             counter += 1;
-            double HalfA, DeviansideLen = 0d;
-            // This converts degrees to radians. HalfA is therefore π, the angle sum of a triangle
-            // in radians.
-            double TriangleRad = Math.PI / 180d;
-            HalfA = TriangleRad * 180d;
-            a = Conversion.Val(AAngle.Text) * TriangleRad;
-            b = Conversion.Val(BAngle.Text) * TriangleRad;
-            c = Conversion.Val(CAngle.Text) * TriangleRad;
+            double HalfTurn, SideOverSine = 0d;
+            // This converts degrees to radians. HalfTurn is therefore π, the angle sum of a
+            // triangle in radians.
+            double RadiansPerDegree = Math.PI / 180d;
+            HalfTurn = RadiansPerDegree * 180d;
+            a = Conversion.Val(AAngle.Text) * RadiansPerDegree;
+            b = Conversion.Val(BAngle.Text) * RadiansPerDegree;
+            c = Conversion.Val(CAngle.Text) * RadiansPerDegree;
             double r;
             double alen = Conversion.Val(ASide.Text);
             double blen = Conversion.Val(BSide.Text);
@@ -772,15 +772,15 @@ namespace matrixinverse
                     {
                         if (a == 0d)
                         {
-                            a = HalfA - b - c;
+                            a = HalfTurn - b - c;
                         }
                         if (b == 0d)
                         {
-                            b = HalfA - a - c;
+                            b = HalfTurn - a - c;
                         }
                         if (c == 0d)
                         {
-                            c = HalfA - a - b;
+                            c = HalfTurn - a - b;
                         }
                     }
 
@@ -794,17 +794,17 @@ namespace matrixinverse
                     if (alen * a != 0d)
                     {
                         r = Math.Sin(a) / alen;
-                        DeviansideLen = alen / Math.Sin(a);
+                        SideOverSine = alen / Math.Sin(a);
                     }
                     else if (blen * b != 0d)
                     {
                         r = Math.Sin(b) / blen;
-                        DeviansideLen = blen / Math.Sin(b);
+                        SideOverSine = blen / Math.Sin(b);
                     }
                     else if (clen * c != 0d)
                     {
                         r = Math.Sin(c) / clen;
-                        DeviansideLen = clen / Math.Sin(c);
+                        SideOverSine = clen / Math.Sin(c);
                     }
 
                     //angle to and from sinrule
@@ -822,7 +822,7 @@ namespace matrixinverse
                             }
                             if (alen == 0d)
                             {
-                                alen = DeviansideLen * Math.Sin(a);
+                                alen = SideOverSine * Math.Sin(a);
                             }
                         }
                         if (blen * b == 0d & (blen + b) != 0d)
@@ -833,7 +833,7 @@ namespace matrixinverse
                             }
                             if (blen == 0d)
                             {
-                                blen = DeviansideLen * Math.Sin(b);
+                                blen = SideOverSine * Math.Sin(b);
                             }
                         }
                         if (clen * c == 0d & (clen + c) != 0d)
@@ -844,7 +844,7 @@ namespace matrixinverse
                             }
                             if (clen == 0d)
                             {
-                                clen = DeviansideLen * Math.Sin(c);
+                                clen = SideOverSine * Math.Sin(c);
                             }
                         }
                         if (a * b * c * alen * blen * clen != 0d)
@@ -921,9 +921,9 @@ namespace matrixinverse
                     break;
                 }
             }
-            AAngle.Text = MyRound(a / TriangleRad).ToString();
-            BAngle.Text = MyRound(b / TriangleRad).ToString();
-            CAngle.Text = MyRound(c / TriangleRad).ToString();
+            AAngle.Text = MyRound(a / RadiansPerDegree).ToString();
+            BAngle.Text = MyRound(b / RadiansPerDegree).ToString();
+            CAngle.Text = MyRound(c / RadiansPerDegree).ToString();
             ASide.Text = alen.ToString();
             BSide.Text = blen.ToString();
             CSide.Text = clen.ToString();
