@@ -715,8 +715,7 @@ namespace matrixinverse
         private void BtnSolveTriangle_Click(object sender, System.EventArgs e)
         {
             double a, b, c;
-            int counter = 0;
-            counter += 1;
+            int counter = 1;
             double HalfTurn, SideOverSine = 0d;
             // This converts degrees to radians. HalfTurn is therefore π, the angle sum of a
             // triangle in radians.
