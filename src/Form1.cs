@@ -660,18 +660,17 @@ namespace matrixinverse
         /// </summary>
         private void Button2_Click(object sender, System.EventArgs e)
         {
-            double IDeterminant;
-            // The determinant of matrix A is ad − bc. IDeterminant is the same for matrix B.
-            double MDeterminant = Conversion.Val(ta.Text) * Conversion.Val(td.Text) - Conversion.Val(tb.Text) * Conversion.Val(tc.Text);
-            IDeterminant = Conversion.Val(fa.Text) * Conversion.Val(fd.Text) - Conversion.Val(fb.Text) * Conversion.Val(fc.Text);
-            tai.Text = (Conversion.Val(td.Text) / MDeterminant).ToString();
-            tbi.Text = (Conversion.Val(tb.Text) * -1d / MDeterminant).ToString();
-            tci.Text = (Conversion.Val(tc.Text) * -1d / MDeterminant).ToString();
-            tdi.Text = (Conversion.Val(ta.Text) / MDeterminant).ToString();
-            fai.Text = (Conversion.Val(fd.Text) / IDeterminant).ToString();
-            fbi.Text = (Conversion.Val(fb.Text) * -1d / IDeterminant).ToString();
-            fci.Text = (Conversion.Val(fc.Text) * -1d / IDeterminant).ToString();
-            fdi.Text = (Conversion.Val(fa.Text) / IDeterminant).ToString();
+            // The determinant of matrix A is ad − bc. DeterminantB is the same for matrix B.
+            double DeterminantA = Conversion.Val(ta.Text) * Conversion.Val(td.Text) - Conversion.Val(tb.Text) * Conversion.Val(tc.Text);
+            double DeterminantB = Conversion.Val(fa.Text) * Conversion.Val(fd.Text) - Conversion.Val(fb.Text) * Conversion.Val(fc.Text);
+            tai.Text = (Conversion.Val(td.Text) / DeterminantA).ToString();
+            tbi.Text = (Conversion.Val(tb.Text) * -1d / DeterminantA).ToString();
+            tci.Text = (Conversion.Val(tc.Text) * -1d / DeterminantA).ToString();
+            tdi.Text = (Conversion.Val(ta.Text) / DeterminantA).ToString();
+            fai.Text = (Conversion.Val(fd.Text) / DeterminantB).ToString();
+            fbi.Text = (Conversion.Val(fb.Text) * -1d / DeterminantB).ToString();
+            fci.Text = (Conversion.Val(fc.Text) * -1d / DeterminantB).ToString();
+            fdi.Text = (Conversion.Val(fa.Text) / DeterminantB).ToString();
         }
 
         /// <summary>
